@@ -1,0 +1,16 @@
+// Stand-in for Unity: print writes to standard output; Main starts Banner as Unity does.
+using System.Reflection;
+
+namespace UnityEngine {
+	public class MonoBehaviour {
+		public static void print(string message)
+		{
+			System.Console.WriteLine(message);
+		}
+
+		static void Main()
+		{
+			typeof(Banner).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new Banner(), null);
+		}
+	}
+}
