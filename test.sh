@@ -1,4 +1,3 @@
 set -e
 dotnet run | grep -x "OnAdLoaded event received."
 AD_ERROR="No fill" dotnet run | grep -x "Interstitial Failed to load: No fill"
-echo "2 passed, 0 failed"

@@ -4,6 +4,8 @@ using GoogleMobileAds.Api;
 
 public class Banner : MonoBehaviour {
 
+	BannerView bannerView;
+
 	void Start () {
 
 		RequestBanner();
@@ -13,7 +15,7 @@ public class Banner : MonoBehaviour {
 	{
 		string adUnitId = "YOUR_AD_UNIT_ID";
 		// Standard banner size, anchored to the bottom screen edge.
-		BannerView bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);
+		bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);
 
 		// Handlers are attached before LoadAd so the loaded or failed result of this request is
 		// not missed.
@@ -26,6 +28,10 @@ public class Banner : MonoBehaviour {
 
 		bannerView.Show ();
 
+	}
+
+	void OnDestroy () {
+		bannerView?.Destroy();
 	}
 
 	public void HandleOnAdLoaded(object sender, System.EventArgs args)

@@ -1,4 +1,4 @@
-// Stand-in for Google Mobile Ads: LoadAd fails with AD_ERROR if set, else loads.
+// Stand-in for Google Mobile Ads; see README.
 using System;
 
 namespace GoogleMobileAds.Api {
@@ -34,5 +34,6 @@ namespace GoogleMobileAds.Api {
 		}
 
 		public void Show() { }
+		public void Destroy() { }
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for Unity: print writes to standard output; Main starts Banner as Unity does.
+// Stand-in for Unity: Main starts Banner as Unity does.
 using System.Reflection;
 
 namespace UnityEngine {
